@@ -1,0 +1,8 @@
+namespace Obsalin
+{
+	public class OlxUser
+	{
+
+		public OlxUserData data { get; set; }
+	}
+}
