@@ -1,0 +1,7 @@
+namespace Obsalin.Shared
+{
+	public class BaseConfig<T> where T : new()
+	{
+		public static T Current { get; } = new T();
+	}
+}
