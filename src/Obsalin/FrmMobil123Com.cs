@@ -206,7 +206,7 @@ namespace Obsalin
 			timerSaveSetting.Enabled =
 			timerSaveToDb.Enabled = false;
 
-			Session.LastUpdate = DateTime.Now;
+			Session.LastUpdate = DateTime.UtcNow;
 			SaveSession(false);
 		}
 		private void SetProgres()
