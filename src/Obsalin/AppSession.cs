@@ -20,7 +20,7 @@ namespace Obsalin
             ScrollKe = 1;
             IsProcessing = false;
             IsStopScroll = false;
-            Cfg = cfg;
+            Cfg = cfg ?? new AppSettings();
             Targets = new List<LeadTarget>();
             Results = new List<Lead>();
             Logs = new List<Log>();

@@ -73,5 +73,17 @@ namespace Mobil123Com.Tests
 
 			Assert.Equal(new[] { "https://a.test/*", "https://b.test/*" }, browser.CoreWebView2.Filters);
 		}
+
+		[Fact]
+		public void SessionFileWithoutCfgLoadsWithDefaultSettings()
+		{
+			Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sessions"));
+			File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sessions", "TEST_6.json"), "{ \"Code\": \"TEST\", \"Name\": \"mobil123.com\", \"Targets\": [ { \"Url\": \"https://a.test/1.json\" } ] }");
+
+			AppPlugin plugin = Build(6);
+
+			Assert.Single(plugin.FrmPlugin.Session.Targets);
+			Assert.Equal(new AppSettings().IntervalDetailMax, plugin.FrmPlugin.Session.Cfg.IntervalDetailMax);
+		}
 	}
 }
