@@ -15,19 +15,15 @@ namespace Obsalin
 		public AppPlugin(Account account, dynamic frmMenu)
 		{
 			this.Account = account;
-			dynamic obj = new FrmMobil123Com(account, frmMenu);
-			this.FrmPlugin = (FrmMobil123Com)obj;
+			this.FrmPlugin = new FrmMobil123Com(account, frmMenu);
 			// FrmPlugin must exist first because the template window is built around it.
-			dynamic obj2 = new FrmTemplate(account, frmMenu, FrmPlugin);
-			this.FrmTemplate = (FrmTemplate)obj2;
+			this.FrmTemplate = new FrmTemplate(account, frmMenu, FrmPlugin);
 		}
 
 		public string Name()
 		{
-			string code = this.Account.Code;
-			string text = "㇖";
 			// A null separator from SERT concatenates as empty.
-			return code + global::Module1.SERT(text, 1349857787) + this.Account.Id;
+			return this.Account.Code + global::Module1.SERT("㇖", 1349857787) + this.Account.Id;
 		}
 
 		public FrmTemplate PluginForm()
