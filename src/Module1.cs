@@ -9,13 +9,11 @@ class Module1
     /// Returns null unless called from this same assembly. Each char is XORed with the key's low 16
     /// bits, so applying it twice with one key restores the input.
     /// </summary>
-    public static string SERT(string e, int n)
+    public static string SERT(string input, int keyValue)
     {
         if (Assembly.GetExecutingAssembly().FullName == Assembly.GetCallingAssembly().FullName)
         {
             StringBuilder sb = new StringBuilder();
-        string input = e; 
-        int keyValue = n;
         for (int i = 0; i < input.Length; i++)
         {
             sb.Append((char)(input[i] ^ keyValue));
